@@ -1,11 +1,8 @@
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 
-using Infragistics.Win.Misc.Interfaces;
-using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UIActionNotification;
-using Infragistics.Win.Misc.Internal;
 
 namespace Infragistics.Win.Misc
 {

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
-using Infragistics.Win.UIElementDrawFilters;
-using Infragistics.Win.AppStyling;
 namespace Infragistics.Win.UltraWinTree
 {
     #region UltraTreeApplicationStylingRole

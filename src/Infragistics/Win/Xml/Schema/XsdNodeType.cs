@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using Infragistics.Shared;
 namespace Infragistics.Win.Xml.Schema {
 	#region XsdNodeType Enum
 
