@@ -29,10 +29,24 @@ namespace RegistrationService
             return new FaultException<ServiceFaultException>(new ServiceFaultException { ErrorCode = code, Message = code.ToString() }, code.ToString());
         }
 
-        private Account Find(string username)
+        // The account of that name, or null when there is none.
+        private Account Lookup(string username)
         {
             Account account;
-            if (username == null || !accounts.TryGetValue(username, out account))
+            return username != null && accounts.TryGetValue(username, out account) ? account : null;
+        }
+
+        // The account of that name when the password is its own, else null.
+        private Account Authenticate(string username, string password)
+        {
+            Account account = Lookup(username);
+            return account != null && account.Password == password ? account : null;
+        }
+
+        private Account Find(string username)
+        {
+            Account account = Lookup(username);
+            if (account == null)
             {
                 throw Fault(ErrorCode.UserNotFound);
             }
@@ -41,8 +55,8 @@ namespace RegistrationService
 
         private Account SignedIn(string username, string password)
         {
-            Account account;
-            if (username == null || !accounts.TryGetValue(username, out account) || account.Password != password)
+            Account account = Authenticate(username, password);
+            if (account == null)
             {
                 throw Fault(ErrorCode.UserNameOrPasswordIsIncorect);
             }
@@ -69,8 +83,7 @@ namespace RegistrationService
 
         public bool SignIn(string username, string password, ClientId clientId)
         {
-            Account account;
-            return username != null && accounts.TryGetValue(username, out account) && account.Password == password;
+            return Authenticate(username, password) != null;
         }
 
         public bool ValidateUserEmail(string username, string validationCode, ClientId clientId)
@@ -90,8 +103,8 @@ namespace RegistrationService
 
         public bool IsValidatedAccount(string username, ClientId clientId)
         {
-            Account account;
-            return username != null && accounts.TryGetValue(username, out account) && account.Validated;
+            Account account = Lookup(username);
+            return account != null && account.Validated;
         }
 
         public void ResendValidationEmail(string username, ClientId clientId)
@@ -101,8 +114,8 @@ namespace RegistrationService
 
         public bool TrackUserInstall(string username, string[] lstProductResourceIds, ClientId clientId)
         {
-            Account account;
-            if (username == null || !accounts.TryGetValue(username, out account))
+            Account account = Lookup(username);
+            if (account == null)
             {
                 return false;
             }
@@ -122,11 +135,12 @@ namespace RegistrationService
 
         public SignInResult SignInAndCheckValidation(string userName, string password, ClientId cliendId)
         {
-            if (!SignIn(userName, password, cliendId))
+            Account account = Authenticate(userName, password);
+            if (account == null)
             {
                 return SignInResult.Failed;
             }
-            return accounts[userName].Validated ? SignInResult.Success : SignInResult.NeedValidation;
+            return account.Validated ? SignInResult.Success : SignInResult.NeedValidation;
         }
 
         public void EditCustomerInfo(string userName, string password, UserDataEdit newUserData)
