@@ -50,6 +50,7 @@ namespace Tests
         [InlineData("ExpectedValue='1.2' AllowLessThan='true' AllowGreaterThan='true'", false)]
         [InlineData("ExpectedValue='1.1' AllowGreaterThan='true'", true)]
         [InlineData("ExpectedValue='1.1' AllowLessThan='true' AllowEquals='yes'", false)]
+        [InlineData("AllowGreaterThan='true'", true)]
         [InlineData("ExpectedValue='1.2' AllowEquals='true' RegistryHiveBit='Bit64'", true)]
         [InlineData("ExpectedValue='1.2' AllowEquals='true' RegistryHiveBit='Bit32'", true)]
         public void ComparesTheFoundVersionByTheAllowedRelations(string attributes, bool passes)

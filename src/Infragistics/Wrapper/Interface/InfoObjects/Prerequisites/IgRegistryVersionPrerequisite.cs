@@ -138,7 +138,9 @@ namespace Infragistics.Wrapper.Interface.InfoObjects.Prerequisites
             {
                 // The three checks are independent. Any allowed relation that holds passes, so
                 // setting all three flags makes every parsable value pass.
-                Version expectedVersion = new Version(this.ExpectedValue);
+                // A single number, such as the default "0", is read as that major version with minor 0.
+                int expectedMajor;
+                Version expectedVersion = int.TryParse(this.ExpectedValue, out expectedMajor) ? new Version(expectedMajor, 0) : new Version(this.ExpectedValue);
                 // Version compares component by component, and an unset build or revision counts
                 // as lower than zero. So "1.2" is less than "1.2.0", and the two are not equal.
                 if (this.AllowEquals && foundVersion2.Equals(expectedVersion))
