@@ -26,7 +26,7 @@ namespace UltraExpandableGroupBoxResizable
             public static extern int SendMessage(IntPtr hWnd, int msg, int wParam, ref int lParam);
 
             [DllImport("user32")]
-            public static extern int ReleaseCapture(IntPtr hwnd);
+            public static extern int ReleaseCapture();
         }
         private enum MousePos
         {
@@ -224,7 +224,7 @@ namespace UltraExpandableGroupBoxResizable
                         // Mouse capture must be released before WM_SYSCOMMAND so the system's
                         // modal size loop can take the mouse; while this control holds capture the
                         // drag does not start.
-                        NativeCalls.ReleaseCapture(handlePtr);
+                        NativeCalls.ReleaseCapture();
                         // SendMessage blocks until the user releases the button, so everything
                         // after the switch runs only once the drag is finished.
                         NativeCalls.SendMessage(handlePtr, NativeCalls.WM_SYSCOMMAND, NativeCalls.SC_DRAGSIZE_E, ref lParam);
@@ -232,43 +232,43 @@ namespace UltraExpandableGroupBoxResizable
                     }
                 case MousePos.Bottom:
                     {
-                        NativeCalls.ReleaseCapture(handlePtr);
+                        NativeCalls.ReleaseCapture();
                         NativeCalls.SendMessage(handlePtr, NativeCalls.WM_SYSCOMMAND, NativeCalls.SC_DRAGSIZE_S, ref lParam);
                         break;
                     }
                 case MousePos.BottomRight:
                     {
-                        NativeCalls.ReleaseCapture(handlePtr);
+                        NativeCalls.ReleaseCapture();
                         NativeCalls.SendMessage(handlePtr, NativeCalls.WM_SYSCOMMAND, NativeCalls.SC_DRAGSIZE_SE, ref lParam);
                         break;
                     }
                 case MousePos.Left:
                     {
-                        NativeCalls.ReleaseCapture(handlePtr);
+                        NativeCalls.ReleaseCapture();
                         NativeCalls.SendMessage(handlePtr, NativeCalls.WM_SYSCOMMAND, NativeCalls.SC_DRAGSIZE_W, ref lParam);
                         break;
                     }
                 case MousePos.BottomLeft:
                     {
-                        NativeCalls.ReleaseCapture(handlePtr);
+                        NativeCalls.ReleaseCapture();
                         NativeCalls.SendMessage(handlePtr, NativeCalls.WM_SYSCOMMAND, NativeCalls.SC_DRAGSIZE_SW, ref lParam);
                         break;
                     }
                 case MousePos.Top:
                     {
-                        NativeCalls.ReleaseCapture(handlePtr);
+                        NativeCalls.ReleaseCapture();
                         NativeCalls.SendMessage(handlePtr, NativeCalls.WM_SYSCOMMAND, NativeCalls.SC_DRAGSIZE_N, ref lParam);
                         break;
                     }
                 case MousePos.TopRight:
                     {
-                        NativeCalls.ReleaseCapture(handlePtr);
+                        NativeCalls.ReleaseCapture();
                         NativeCalls.SendMessage(handlePtr, NativeCalls.WM_SYSCOMMAND, NativeCalls.SC_DRAGSIZE_NE, ref lParam);
                         break;
                     }
                 case MousePos.TopLeft:
                     {
-                        NativeCalls.ReleaseCapture(handlePtr);
+                        NativeCalls.ReleaseCapture();
                         NativeCalls.SendMessage(handlePtr, NativeCalls.WM_SYSCOMMAND, NativeCalls.SC_DRAGSIZE_NW, ref lParam);
                         break;
                     }

@@ -12,9 +12,9 @@ static int last_msg;
 static int last_wparam;
 static int sent_count;
 
-int ReleaseCapture(intptr_t hwnd)
+int ReleaseCapture(void)
 {
-    fprintf(stderr, "user32: ReleaseCapture(hwnd=0x%jx)\n", (intmax_t)hwnd);
+    fprintf(stderr, "user32: ReleaseCapture()\n");
     return 1;
 }
 
