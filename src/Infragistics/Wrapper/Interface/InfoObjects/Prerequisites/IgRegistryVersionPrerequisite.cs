@@ -106,15 +106,15 @@ namespace Infragistics.Wrapper.Interface.InfoObjects.Prerequisites
             }
 
             string foundVersion = null;
-            // With Any, view 512 is tried first and view 256 only when that read gives null. A
-            // value present in both views is therefore always taken from 512.
+            // With Any, the Bit32 view is tried first and the Bit64 view only when that read gives
+            // null. A value present in both views is therefore always taken from Bit32.
             if (this.RegistryHiveBit == IgRegistryHiveBit.Any)
             {
-                foundVersion = InstallationActionSupport.IgSearchRegistry.GetRegistryValue(keyRoot, this.RegistryKeyPath, registryValueName, 512);
+                foundVersion = InstallationActionSupport.IgSearchRegistry.GetRegistryValue(keyRoot, this.RegistryKeyPath, registryValueName, (int)IgRegistryHiveBit.Bit32);
 
                 if (foundVersion == null)
                 {
-                    foundVersion = InstallationActionSupport.IgSearchRegistry.GetRegistryValue(keyRoot, this.RegistryKeyPath, registryValueName, 256);
+                    foundVersion = InstallationActionSupport.IgSearchRegistry.GetRegistryValue(keyRoot, this.RegistryKeyPath, registryValueName, (int)IgRegistryHiveBit.Bit64);
                 }
             }
             else
