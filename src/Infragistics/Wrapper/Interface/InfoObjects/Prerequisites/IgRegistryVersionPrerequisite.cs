@@ -131,10 +131,10 @@ namespace Infragistics.Wrapper.Interface.InfoObjects.Prerequisites
                 return this.ResultIfRegistryKeyNotFound;
             }
 
-            Version foundVersion2;
+            Version parsedVersion;
             // A value that is found but does not parse as a Version falls through to false. It
             // does not use ResultIfRegistryKeyNotFound.
-            if (Version.TryParse(foundVersion, out foundVersion2))
+            if (Version.TryParse(foundVersion, out parsedVersion))
             {
                 // The three checks are independent. Any allowed relation that holds passes, so
                 // setting all three flags makes every parsable value pass.
@@ -143,15 +143,15 @@ namespace Infragistics.Wrapper.Interface.InfoObjects.Prerequisites
                 Version expectedVersion = int.TryParse(this.ExpectedValue, out expectedMajor) ? new Version(expectedMajor, 0) : new Version(this.ExpectedValue);
                 // Version compares component by component, and an unset build or revision counts
                 // as lower than zero. So "1.2" is less than "1.2.0", and the two are not equal.
-                if (this.AllowEquals && foundVersion2.Equals(expectedVersion))
+                if (this.AllowEquals && parsedVersion.Equals(expectedVersion))
                 {
                     return true;
                 }
-                if (this.AllowGreaterThan && foundVersion2 > expectedVersion)
+                if (this.AllowGreaterThan && parsedVersion > expectedVersion)
                 {
                     return true;
                 }
-                if (this.AllowLessThan && foundVersion2 < expectedVersion)
+                if (this.AllowLessThan && parsedVersion < expectedVersion)
                 {
                     return true;
                 }
